@@ -1,0 +1,9 @@
+/*
+ * The record that an OlxUser wraps in its data property.
+ */
+namespace Obsalin
+{
+	public class OlxUserData
+	{
+	}
+}

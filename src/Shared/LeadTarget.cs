@@ -1,0 +1,9 @@
+/*
+ * One target of a run, the type of the session's targets.
+ */
+namespace Obsalin.Shared
+{
+	public class LeadTarget
+	{
+	}
+}
